@@ -17,8 +17,12 @@ namespace AnonymousTypeValues
         private void getValueButton_Click(object sender, RoutedEventArgs e)
         {
             var record = (Telerik.Windows.Data.DataRecord)this.RadGridView1.CurrentRecord;
+            if (record == null)
+            {
+                return;
+            }
+
             var dataItem = record.Data;
-            // Throws when no row is current, because the cast record is then null.
             var value = (string)System.ComponentModel.TypeDescriptor.GetProperties(dataItem)["Sender"].GetValue(dataItem);
             MessageBox.Show(value, "Sender");
         }
